@@ -1,0 +1,7 @@
+namespace HIS.Contract.Manager.Cloud
+{
+    public interface IVoiceAiAgentManager
+    {
+        Task ProcessPendingCallsAsync();
+    }
+}

@@ -1,0 +1,13 @@
+using HIS.DBConnect.Entities.CRMModule;
+using HIS.Models.Dtos.CRMModule;
+
+namespace HIS.Contract.Repository.CRMModule
+{
+    public interface IActivityRepository : IGenericRepository<CrmActivity, ActivityDTO>
+    {
+        Task<IEnumerable<ActivityDTO>> GetByRelatedEntityAsync(Guid relatedToId, string relatedToType);
+        Task<IEnumerable<ActivityDTO>> GetByAssignedUserAsync(Guid userId, Guid tenantId);
+        Task<IEnumerable<ActivityDTO>> GetOverdueTasksAsync(Guid tenantId, Guid entityId);
+        Task CompleteActivityAsync(Guid activityId, string outcome, Guid modifiedBy);
+    }
+}

@@ -1,0 +1,11 @@
+using HIS.Models.Dtos.CRMModule;
+
+namespace HIS.Contract.Repository.CRMModule;
+
+public interface INotificationRepository
+{
+    Task CreateAsync(Guid tenantId, Guid userId, string title, string message, string notificationType, string? relatedToType, Guid? relatedToId);
+    Task<IEnumerable<CrmNotificationDTO>> GetByUserAsync(Guid tenantId, Guid userId, bool unreadOnly = false);
+    Task MarkReadAsync(Guid tenantId, Guid userId, List<Guid> notificationIds);
+    Task<int> GetUnreadCountAsync(Guid tenantId, Guid userId);
+}
