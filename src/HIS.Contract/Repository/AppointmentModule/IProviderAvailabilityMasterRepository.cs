@@ -1,5 +1,4 @@
 using HIS.DBConnect.Entities.AppointmentModule;
-using HIS.DBConnect.Migrations;
 using HIS.Models.Dtos.AppointmentModule;
 using System.ComponentModel.DataAnnotations;
 

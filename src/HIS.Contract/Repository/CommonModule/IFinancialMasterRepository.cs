@@ -1,6 +1,5 @@
 using HIS.DBConnect;
 using HIS.DBConnect.Entities.CommonModule;
-using HIS.DBConnect.Repository;
 using HIS.Models.Dtos.CommonModule;
 using Microsoft.EntityFrameworkCore;
 using System;

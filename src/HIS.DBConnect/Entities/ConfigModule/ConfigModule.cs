@@ -1,0 +1,6 @@
+namespace HIS.DBConnect.Entities.ConfigModule
+{
+    public class ConfigMaster : BaseClass { }
+    public class ConfigSettings : BaseClass { }
+    public class ConfigType : BaseClass { }
+}

@@ -1,0 +1,4 @@
+namespace HIS.DBConnect.Entities.ExternalDataModule
+{
+    public class BlobFileLogs : BaseClass { }
+}

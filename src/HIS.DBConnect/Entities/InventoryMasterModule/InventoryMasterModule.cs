@@ -1,0 +1,6 @@
+namespace HIS.DBConnect.Entities.InventoryMasterModule
+{
+    public class ItemBatch : BaseClass { }
+    public class ItemMaster : BaseClass { }
+    public class ItemStock : BaseClass { }
+}

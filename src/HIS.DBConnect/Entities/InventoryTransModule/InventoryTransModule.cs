@@ -1,0 +1,5 @@
+namespace HIS.DBConnect.Entities.InventoryTransModule
+{
+    public class IndentMaster : BaseClass { }
+    public class OPStockItem : BaseClass { }
+}

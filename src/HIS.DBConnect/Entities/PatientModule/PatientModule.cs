@@ -1,0 +1,5 @@
+namespace HIS.DBConnect.Entities.PatientModule
+{
+    public class Patient : BaseClass { }
+    public class PatientAddress : BaseClass { }
+}

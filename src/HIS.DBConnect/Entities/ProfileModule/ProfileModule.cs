@@ -1,0 +1,4 @@
+namespace HIS.DBConnect.Entities.ProfileModule
+{
+    public class PasswordRestHistory : BaseClass { }
+}

@@ -1,0 +1,4 @@
+namespace HIS.DBConnect.Entities.VoiceAIAgent
+{
+    public class LeadVoiceAiAgent : BaseClass { }
+}

@@ -1,0 +1,4 @@
+namespace HIS.Models.Dtos.InventoryMasterModule
+{
+    public class ItemStockDTO : BaseDTO { }
+}

@@ -1,0 +1,4 @@
+namespace HIS.Models.Dtos.OPDMasterModule
+{
+    public class DiagnosisRequestDTO { }
+}
